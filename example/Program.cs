@@ -11,7 +11,7 @@ foreach (var owner in new[] { true, false })
     var ability = new DeadAbility { playerController = new PlayerController { controller = controller }, playerInventory = inventory, playerAnimator = new PlayerAnimator(), networkPlayer = network };
     ability.OnEnable();
     Console.Write($"{(owner ? "owner" : "remote")}: {ability.playerAnimator.state}, switch weapon {inventory.canSwitchWeapon}, network {network.updatePosition}/{network.updateRotation}, fall");
-    for (int i = 0; i < 6; i++) { ability.Update(); Console.Write($" {controller.position.y}"); }
+    for (int i = 0; i < 5; i++) { ability.Update(); Console.Write($" {controller.position.y}"); }
     ability.OnDisable();
-    Console.WriteLine($", revived: arm free {inventory.armFree}, network {network.updatePosition}/{network.updateRotation}");
+    Console.WriteLine($", revived: switch weapon {inventory.canSwitchWeapon}, arm free {inventory.armFree}, network {network.updatePosition}/{network.updateRotation}");
 }

@@ -68,6 +68,8 @@ public class DeadAbility : Ability
 
     protected override void AbilityDisabled()
     {
+        playerAnimator.enableLookAt(true);
+        playerInventory.CanSwitchWeapon(true);
         playerInventory.FreeArm(false, true);
     }
 

@@ -1,4 +1,4 @@
-// Plain stand-in for Unity, the host engine: only what the project's code calls. The ground is y = 0.
+// Plain stand-in for Unity; the ground is y = 0.
 namespace UnityEngine
 {
     public class HideInInspector : System.Attribute { }
