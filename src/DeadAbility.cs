@@ -8,8 +8,6 @@ public class DeadAbility : Ability
     public float   gravity = 20f;
     public float   terminalVelocity = 20f;
 
-    public DeadAbility() { }
-
     private void FallControl()
     {
         grounded = playerController.isGrounded();
